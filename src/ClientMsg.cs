@@ -287,4 +287,40 @@ namespace SharedDll
 	{
 		public int mansion_id, mansion_lv;
 	}
+
+	[Serializable]
+	public class SCWorldBossInfo
+	{
+		public SCWorldBossInfo() { }
+	}
+
+	[Serializable]
+	public class tbl_friend_userinfo
+	{
+		public tbl_friend_userinfo() { }
+	}
+
+	[Serializable]
+	public class SCFriendVisitPacket
+	{
+		public SCFriendVisitPacket() { }
+	}
+
+	[Serializable]
+	public class SCRewardPacket
+	{
+		public SCRewardPacket() { }
+	}
+
+	[Serializable]
+	public class SCGameItemAmount
+	{
+		public SCGameItemAmount() { }
+	}
+
+	[Serializable]
+	public class SCGameItem
+	{
+		public SCGameItem() { }
+	}
 }
