@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace SharedDll
 {
@@ -47,15 +48,15 @@ namespace SharedDll
 		public long							finish_user_id;
 
 		/// <summary>
-		/// Formats with the current culture's calendar and separators, so a culture using ':' and
-		/// '-' as written produces text that GetTime reads back.
+		/// Formats with the invariant culture, so the text is the same on every machine whatever its
+		/// calendar and separators.
 		/// </summary>
-		public void SetTime(DateTime k){ last_time = k.ToString("yyyy-MM-dd HH:mm:ss"); }
+		public void SetTime(DateTime k){ last_time = k.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture); }
 		/// <summary>
-		/// Parses with the current culture. It throws if last_time is null or not in a readable
+		/// Parses with the invariant culture. It throws if last_time is null or not in a readable
 		/// form, and whole seconds survive the round trip while fractions do not.
 		/// </summary>
-		public DateTime GetTime(){ return DateTime.Parse(last_time); }
+		public DateTime GetTime(){ return DateTime.Parse(last_time, CultureInfo.InvariantCulture); }
 		public List<tbl_worldboss_contact>	list = new List<tbl_worldboss_contact>();		
 		public SCWorldBossDetailPacket() { }
 	}

@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.Text.Json;
 using SharedDll;
 using Xunit;
@@ -74,6 +76,26 @@ namespace SharedDll.Tests
 			Assert.Equal(3, back.list[1].frd_db);
 			Assert.Equal(4, back.list[1].atk_count);
 			Assert.NotNull(back.list[1].info);
+		}
+
+		[Theory]
+		[InlineData("th-TH")]
+		[InlineData("fi-FI")]
+		public void WorldBossTime_IsTheSameTextUnderAnyCulture(string culture)
+		{
+			CultureInfo saved = CultureInfo.CurrentCulture;
+			try
+			{
+				CultureInfo.CurrentCulture = new CultureInfo(culture);
+				SCWorldBossDetailPacket detail = new SCWorldBossDetailPacket();
+				detail.SetTime(new DateTime(2026, 12, 13, 21, 46, 41));
+				Assert.Equal("2026-12-13 21:46:41", detail.last_time);
+				Assert.Equal(new DateTime(2026, 12, 13, 21, 46, 41), detail.GetTime());
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = saved;
+			}
 		}
 	}
 }
