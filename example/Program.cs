@@ -26,7 +26,7 @@ namespace SharedDllExample
 			detail.list.Add(new tbl_worldboss_contact() { frd_id = 1001, frd_db = 1, atk_count = 2, atk_damage = 1200 });
 			detail.list.Add(new tbl_worldboss_contact() { frd_id = 1002, frd_db = 2, atk_count = 1, atk_damage = 800 });
 			SCWorldBossDetailPacket gotDetail = RoundTrip(detail);
-			Console.WriteLine("got boss " + gotDetail.boss_id + " lv " + gotDetail.boss_lv + " at " + gotDetail.GetTime().ToString("yyyy-MM-dd HH:mm:ss") + ", contacts " + gotDetail.list.Count);
+			Console.WriteLine("got boss " + gotDetail.boss_id + " lv " + gotDetail.boss_lv + " at " + gotDetail.GetTime().ToString("s") + ", contacts " + gotDetail.list.Count);
 			foreach (tbl_worldboss_contact c in gotDetail.list)
 				Console.WriteLine("  friend " + c.frd_id + "/" + c.frd_db + ": " + c.atk_count + " attacks, " + c.atk_damage + " damage");
 
