@@ -51,7 +51,7 @@ namespace SharedDll
 		/// Formats with the invariant culture, so the text is the same on every machine whatever its
 		/// calendar and separators.
 		/// </summary>
-		public void SetTime(DateTime k){ last_time = k.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture); }
+		public void SetTime(DateTime time){ last_time = time.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture); }
 		/// <summary>
 		/// Parses with the invariant culture. It throws if last_time is null or not in a readable
 		/// form, and whole seconds survive the round trip while fractions do not.
