@@ -172,8 +172,8 @@ namespace SharedDll
 		/// </summary>
 		CW_PROTOCOL_END,
 		/// <summary>
-		/// Server management ids start at 65535, one past the largest 16-bit unsigned value, so
-		/// they can never overlap the client range however long it grows.
+		/// Server management ids start at 65535, the largest 16-bit unsigned value, far above the
+		/// client range.
 		/// </summary>
 		SW_MANAGER_START = 65535,
 		SW_MANAGER_REQ,
@@ -511,9 +511,9 @@ namespace SharedDll
 	}
 
 	/// <summary>
-	/// Inventory locations grouped by fixed bases. eCharBagLast is fixed at 8, the same value
-	/// eCharBag5 would have in sequence, so it names the same last character bag. Castle bags run
-	/// from 100 to 103, and eEndLine is 104.
+	/// Inventory locations grouped by fixed bases. eCharBagLast is fixed at 8, one past eCharBag5
+	/// (7), so it is not another name for eCharBag5. Castle bags run from 100 to 103, and eEndLine
+	/// is 104.
 	/// </summary>
 	public enum eInven {
 		eNon = 0,

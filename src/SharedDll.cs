@@ -77,7 +77,7 @@ namespace SharedDll
 
 		// 공격자 파워에서 주인공 파워를 빼어 나온 초과 관통력 보너스
 		/// <summary>
-		/// Final ATK(critical, penentration) = ATK PHY * (1 + (Sum + Bonus) / ONE_PERCENT)
+		/// Final ATK(critical, penetration) = ATK PHY * (1 + (Sum + Bonus) / ONE_PERCENT)
 		/// </summary>
 		ePENETRATION,
 
